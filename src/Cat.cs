@@ -8,8 +8,7 @@ public class Cat : System.Data.SqlTypes.INullable
 {
   public override string ToString()
   {
-    string x = "null";
-    return x;
+    return "null";
   }
 
   public bool IsNull

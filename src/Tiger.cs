@@ -8,8 +8,7 @@ public class Tiger : Cat, System.Data.SqlTypes.INullable
 {
   public override string ToString()
   {
-    string x = "null";
-    return x;
+    return "null";
   }
 
   /// <summary>
