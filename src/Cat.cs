@@ -44,8 +44,7 @@ public class Cat : System.Data.SqlTypes.INullable
     System.Data.SqlTypes.SqlString Param1)
   {
     // Param1 is ignored. Tiger inherits FeedTheCat unchanged, so this always returns "Meow".
-    Tiger xP = new Tiger();
-    return xP.FeedTheCat("");
+    return new Tiger().FeedTheCat("");
 
   }
 
